@@ -1,0 +1,17 @@
+using System;
+
+[Serializable]
+public partial class CameraControl : UnityEngine.MonoBehaviour
+{
+	public CameraControl(): base() {
+		distance = -10;
+		lift = 1.5f;
+	}
+
+	public virtual void Update ()
+	{
+		// Offset is world-space, so the camera never rotates around the ball.
+		transform.position = target.position + new UnityEngine.Vector3(0, lift, (float)distance);
+		transform.LookAt(target);
+	}
+}
