@@ -3,6 +3,9 @@ using System;
 [Serializable]
 public partial class BallControl : UnityEngine.MonoBehaviour
 {
+	public float rotationSpeed, jumpHeight;
+	bool isFalling;
+
 	public BallControl(): base() {
 		rotationSpeed = 100;
 		jumpHeight = 8;

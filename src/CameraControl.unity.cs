@@ -3,6 +3,10 @@ using System;
 [Serializable]
 public partial class CameraControl : UnityEngine.MonoBehaviour
 {
+	public UnityEngine.Transform target;
+	public int distance;
+	public float lift;
+
 	public CameraControl(): base() {
 		distance = -10;
 		lift = 1.5f;
