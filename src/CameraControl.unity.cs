@@ -15,7 +15,7 @@ public partial class CameraControl : UnityEngine.MonoBehaviour
 	public virtual void Update ()
 	{
 		// Offset is world-space, so the camera never rotates around the ball.
-		transform.position = target.position + new UnityEngine.Vector3(0, lift, (float)distance);
+		transform.position = target.position + new UnityEngine.Vector3(0, lift, distance);
 		transform.LookAt(target);
 	}
 }
